@@ -1,0 +1,7 @@
+new ShopManagerFull ();
+new PaySdkManager ();
+foreach (string name in args)
+{
+	PaySdkManager.instance.Pay (name);
+}
+PaySdkManager.instance.PlayAD ();
