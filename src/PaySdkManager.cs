@@ -24,7 +24,7 @@ public class PaySdkManager : MonoBehaviour
 
 	public void Pay (string name)
 	{
-		this.jo.Call("Pay", new object[]{name});
+		this.jo.Call("Pay", name);
 	}
 
 	public void PlayAD ()
